@@ -1,3 +1,8 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TreeDataModel", "FK_QuestionChoice_Choice", "Choice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ChoiceTree.Models.Choice), "QuestionChoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ChoiceTree.Models.QuestionChoice), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TreeDataModel", "FK_QuestionChoice_Question", "Question", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ChoiceTree.Models.Question), "QuestionChoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ChoiceTree.Models.QuestionChoice), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TreeDataModel", "FK_Tree_Question", "Question", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ChoiceTree.Models.Question), "Tree", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ChoiceTree.Models.Tree), true)]
+
 namespace ChoiceTree.Models
 {
     using System.Data.Objects;

@@ -16,6 +16,7 @@ namespace ChoiceTree.ViewModels
             using (var db = new TreeDataEntities())
             {
                 Question q = db.Questions.Where(i => i.questionID == questionID).FirstOrDefault();
+                QuestionID = questionID;
                 QuestionText = q.questionText;
                 Choices = new List<DecisionChoice>();
                 foreach (var cc in q.QuestionChoices)

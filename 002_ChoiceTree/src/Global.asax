@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="ChoiceTree.MvcApplication" Language="C#" %>
