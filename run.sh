@@ -13,7 +13,10 @@ fi
 
 # PostgreSQL on 127.0.0.1; role and database choicetree; tables and demo tree from the models' schema file.
 pg_lsclusters -h | grep -q . || pg_createcluster 15 main
-pg_ctlcluster 15 main start 2>/dev/null || pg_ctlcluster 15 main status >/dev/null
+# A server or lock file left over from an earlier run (a copied machine keeps them) must not block the start.
+pg_ctlcluster 15 main stop -m fast >/dev/null 2>&1 || true
+rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+pg_ctlcluster 15 main start
 su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
 SELECT 'CREATE ROLE choicetree LOGIN PASSWORD ''choicetree''' WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'choicetree') \gexec
 DROP DATABASE IF EXISTS choicetree WITH (FORCE);
