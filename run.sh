@@ -22,15 +22,15 @@ SELECT 'CREATE ROLE choicetree LOGIN PASSWORD ''choicetree''' WHERE NOT EXISTS (
 DROP DATABASE IF EXISTS choicetree WITH (FORCE);
 CREATE DATABASE choicetree OWNER choicetree;
 SQL
-PGPASSWORD=choicetree psql -q -o /dev/null -v ON_ERROR_STOP=1 -h 127.0.0.1 -U choicetree choicetree -f 001_ChoiceTreeModels/src/TreeData.sql
+PGPASSWORD=choicetree psql -q -o /dev/null -v ON_ERROR_STOP=1 -h 127.0.0.1 -U choicetree choicetree -f ChoiceTreeModels/src/TreeData.sql
 
 dotnet build ChoiceTree.slnx
 
 # The web app on http://127.0.0.1:8080/: nginx in front of fastcgi-mono-server4, the host in place of IIS.
 serve() {
     mkdir -p .run/temp
-    fastcgi-mono-server4 /applications=/:"$root/002_ChoiceTree/src" /socket=tcp:127.0.0.1:9000 &
-    nginx -p "$root/.run/" -c "$root/002_ChoiceTree/nginx.conf" &
+    fastcgi-mono-server4 /applications=/:"$root/ChoiceTree/src" /socket=tcp:127.0.0.1:9000 &
+    nginx -p "$root/.run/" -c "$root/ChoiceTree/nginx.conf" &
     trap 'kill $(jobs -p) 2>/dev/null' EXIT
     for i in $(seq 60); do curl -sf -o /dev/null http://127.0.0.1:8080/Content/site.css && return; sleep 1; done
 }
@@ -63,6 +63,6 @@ case "$1" in
         wait
         ;;
     example)
-        mono 001_ChoiceTreeModels/example/bin/Debug/net48/Example.exe
+        mono ChoiceTreeModels/example/bin/Debug/net48/Example.exe
         ;;
 esac
