@@ -30,8 +30,7 @@ namespace ChoiceTree.ViewModels
             int startQuestionID;
             using (var db = new TreeDataEntities())
             {
-                var treeCollection = db.Trees.Where(i => i.treeID == treeID);
-                Tree t = treeCollection.FirstOrDefault();
+                Tree t = db.Trees.Where(i => i.treeID == treeID).FirstOrDefault();
 
                 startQuestionID = t.startingQuestionID;
             }
